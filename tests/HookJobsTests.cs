@@ -22,7 +22,7 @@ namespace Inquiry.Presentation.Tests
     /// </summary>
     public class HookJobsTests
     {
-        private const string sIdentity = "btnSearch";
+        private const string sControlID = "btnSearch";
         private static readonly AsyncCallback cb = delegate { };
         private static readonly VWRequestState reqState = new VWRequestState();
         private static readonly IAsyncResult ar = Task.FromResult(true);
@@ -158,13 +158,13 @@ namespace Inquiry.Presentation.Tests
         public void ControlsAndVariables_AreNotSupplied(string name)
         {
             object hook = Create(name);
-            Assert.Null(((IILBO)hook).GetControl(sIdentity));
+            Assert.Null(((IILBO)hook).GetControl(sControlID));
             Assert.Null(((IILBO)hook).GetVariable("gvUser"));
 
             foreach (object items in ItemForms())
             {
-                Assert.Null(Call(hook, "GetControl_Start", items, sIdentity));
-                Assert.Null(Call(hook, "GetControl_End", items, sIdentity));
+                Assert.Null(Call(hook, "GetControl_Start", items, sControlID));
+                Assert.Null(Call(hook, "GetControl_End", items, sControlID));
                 Assert.Null(Call(hook, "GetVariable", "gvUser", items));
                 AssertUntouched(items);
             }
@@ -176,7 +176,7 @@ namespace Inquiry.Presentation.Tests
             object hook = Create(name);
             IIlboCallOut callOut = (IIlboCallOut)hook;
             string sTargetURL;
-            Passed(((IILBO)hook).PerformTask(sIdentity, "Click", "", out sTargetURL), sTargetURL);
+            Passed(((IILBO)hook).PerformTask(sControlID, "Click", "", out sTargetURL), sTargetURL);
 
             Dictionary<string, object> htContextItems = Items();
             Dictionary<string, object> given = htContextItems;
@@ -187,14 +187,14 @@ namespace Inquiry.Presentation.Tests
             IDataBroker IDBroker = null;
             bool bServiceResult = false;
             string sServiceName = "svcSearch";
-            Passed(callOut.PerformTask_Start(sIdentity, "Click", "", out sTargetURL, ref htContextItems), sTargetURL);
-            Passed(callOut.PerformTask_After_Context(sIdentity, "Click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker), sTargetURL);
-            Passed(callOut.PerformTask_Before_ExecuteService(sIdentity, "Click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker), sTargetURL);
+            Passed(callOut.PerformTask_Start(sControlID, "Click", "", out sTargetURL, ref htContextItems), sTargetURL);
+            Passed(callOut.PerformTask_After_Context(sControlID, "Click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker), sTargetURL);
+            Passed(callOut.PerformTask_Before_ExecuteService(sControlID, "Click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker), sTargetURL);
             Assert.True(callOut.ExecuteService_Start(ref sServiceName));
             Assert.True(callOut.ExecuteService_End(ref sServiceName));
             Assert.Equal("svcSearch", sServiceName);
-            Passed(callOut.PerformTask_After_ExecuteService(sIdentity, "Click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult), sTargetURL);
-            Passed(callOut.PerformTask_End(sIdentity, "Click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult), sTargetURL);
+            Passed(callOut.PerformTask_After_ExecuteService(sControlID, "Click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult), sTargetURL);
+            Passed(callOut.PerformTask_End(sControlID, "Click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult), sTargetURL);
             Assert.Same(given, htContextItems);
             AssertUntouched(htContextItems);
             Assert.Same(hook, ISMContext);
@@ -202,8 +202,8 @@ namespace Inquiry.Presentation.Tests
             Assert.False(bServiceResult);
 
             Hashtable ht = new Hashtable { { "key", "value" } };
-            object[] start = { sIdentity, "Click", "", null, ht };
-            object[] stage = { sIdentity, "Click", "", null, ht, ISMContext, ISManager, IMsg, null, null };
+            object[] start = { sControlID, "Click", "", null, ht };
+            object[] stage = { sControlID, "Click", "", null, ht, ISMContext, ISManager, IMsg, null, null };
             object[] stageWithResult = stage.Concat(new object[] { false }).ToArray();
             Passed(Call(hook, "PerformTask_Start", start), (string)start[3]);
             Passed(Call(hook, "PerformTask_After_Context", stage), (string)stage[3]);
@@ -263,13 +263,13 @@ namespace Inquiry.Presentation.Tests
         {
             object hook = Create(name);
             IContext context = (IContext)hook;
-            context.SetContextValue("Click", sIdentity);
+            context.SetContextValue("Click", sControlID);
             Assert.Equal(true, context.GetContextValue("Click"));
 
             foreach (object items in ItemForms())
             {
-                Call(hook, "SetContextValue_Start", "Click", sIdentity, items);
-                Call(hook, "SetContextValue_End", "Click", sIdentity, items);
+                Call(hook, "SetContextValue_Start", "Click", sControlID, items);
+                Call(hook, "SetContextValue_End", "Click", sControlID, items);
                 Assert.Null(Call(hook, "GetContextValue_Start", "Click", items));
                 Assert.Null(Call(hook, "GetContextValue_End", "Click", items));
                 AssertUntouched(items);
@@ -306,18 +306,18 @@ namespace Inquiry.Presentation.Tests
 
             foreach (object items in ItemForms())
             {
-                Assert.Null(Call(hook, "GetControl_ErrHdlr", items, sIdentity, ex));
+                Assert.Null(Call(hook, "GetControl_ErrHdlr", items, sControlID, ex));
                 Assert.Equal("", Call(hook, "GetDataItem_ErrHdlr", "link", "CustomerName", 1L, items, ex));
                 Call(hook, "SetDataItem_ErrHdlr", "link", "CustomerName", 1L, "Ann", items, ex);
                 Assert.Equal(1L, Call(hook, "GetDataItemInstances_ErrHdlr", "link", "CustomerName", items, ex));
-                object[] args = { sIdentity, "Click", "", null, items, ex };
+                object[] args = { sControlID, "Click", "", null, items, ex };
                 Passed(Call(hook, "PerformTask_ErrHdlr", args), (string)args[3]);
                 Call(hook, "GetScreenData_ErrHdlr", "tabMain", nodeScreenInfo, items, ex);
                 Call(hook, "UpdateScreenData_ErrHdlr", "tabMain", nodeScreenInfo, items, ex);
                 Assert.Equal(true, Call(hook, "PreProcess1_ErrHdlr", items, ex));
                 Assert.Equal(true, Call(hook, "PreProcess2_ErrHdlr", items, ex));
                 Assert.Equal(true, Call(hook, "PreProcess3_ErrHdlr", items, ex));
-                Call(hook, "SetContextValue_ErrHdlr", "Click", sIdentity, items, ex);
+                Call(hook, "SetContextValue_ErrHdlr", "Click", sControlID, items, ex);
                 Assert.Null(Call(hook, "GetContextValue_ErrHdlr", "Click", items, ex));
                 Call(hook, "AddViewInfo_ErrHdlr", items, new SessionManager(), hook, ex);
                 Call(hook, "InitializeControls_ErrHdlr", items, ex);
