@@ -257,9 +257,9 @@ namespace Inquiry.Presentation
         {
 			try
 			{
-				// Every context name reads back as boolean true. The GetContextValue_* hooks below
-				// return null instead.
-				return true;
+				// Every context name reads back as null, as from the GetContextValue_* hooks below:
+				// the screen holds no context value of its own.
+				return null;
 			}
 			catch (System.Exception x)
 			{

@@ -236,9 +236,9 @@ namespace Inquiry.Presentation
         {
             try
             {
-                // Returns a boxed true for every context name, even though the method is declared
-                // as object.
-                return true;
+                // Returns null for every context name: the screen holds no context value of its
+                // own.
+                return null;
             }
             catch (Exception exx)
             {
@@ -1598,8 +1598,7 @@ namespace Inquiry.Presentation
         {
             try
             {
-                // Returns null for every context name, unlike GetContextValue above, which returns
-                // true.
+                // Returns null for every context name, as GetContextValue above does.
                 return null;
 			}
 			catch (Exception exx)

@@ -285,9 +285,9 @@ namespace Inquiry.Presentation
 			try
 			{
 				
-				// Returns the boxed value true for every context name, whereas the GetContextValue
-				// callouts return null.
-				return true;
+				// Returns null for every context name, as the GetContextValue
+				// callouts do.
+				return null;
 			}
 			catch(Exception exx)
 			{

@@ -232,10 +232,9 @@ namespace Inquiry.Presentation
         {
             try
             {
-                // This returns true for every context name, while GetContextValue_Start, _End and
-                // _ErrHdlr return null. A caller reading a context value through this method
-                // therefore always gets a boolean true.
-                return true;              
+                // This returns null for every context name, as GetContextValue_Start, _End and
+                // _ErrHdlr do: the screen holds no context value of its own.
+                return null;              
             }
             catch (Exception e)
             {

@@ -276,17 +276,14 @@ namespace Inquiry.Presentation
         }
 
         /// <summary>
-        /// Unlike the staged GetContextValue hooks below, which return null, this entry answers
-        /// true for every context name. Any caller testing this value gets true regardless of
-        /// sContextName.
+        /// Like the staged GetContextValue hooks below, this entry answers null for every context
+        /// name: the screen holds no context value of its own.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                // The value is boxed as a bool. Callers casting the result to another type will
-                // fail at run time.
-                object oContextValue = true;
+                object oContextValue = null;
 
                 return oContextValue;
             }

@@ -259,10 +259,9 @@ namespace Inquiry.Presentation
             //procedure for getting Global context variables not handled in this code
             try
             {
-                // Returns a boxed true for every context name. The
-                // GetContextValue_Start/_End/_ErrHdlr hooks return null instead, so code that
-                // reads a value from both paths gets different results.
-                object contextValue = true;
+                // Returns null for every context name, as the
+                // GetContextValue_Start/_End/_ErrHdlr hooks do.
+                object contextValue = null;
                 return contextValue;
             }
             catch (Exception exx)

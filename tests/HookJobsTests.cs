@@ -259,12 +259,12 @@ namespace Inquiry.Presentation.Tests
         }
 
         [Theory, MemberData(nameof(HookClasses))]
-        public void ContextValues_AnswerTrueDirectlyAndNullFromHooks(string name)
+        public void ContextValues_AnswerNullDirectlyAndFromHooks(string name)
         {
             object hook = Create(name);
             IContext context = (IContext)hook;
             context.SetContextValue("Click", sControlID);
-            Assert.Equal(true, context.GetContextValue("Click"));
+            Assert.Null(context.GetContextValue("Click"));
 
             foreach (object items in ItemForms())
             {
