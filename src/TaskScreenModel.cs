@@ -95,9 +95,9 @@ namespace Inquiry.Presentation
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable ctlInstance = null;
+                Ramco.VW.RT.Web.Controls.IGlobalVariable oGlobalVariable = null;
 
-                return (ctlInstance);
+                return (oGlobalVariable);
             }
             catch (Exception ex)
             {
@@ -1053,9 +1053,9 @@ namespace Inquiry.Presentation
             try
             {
 
-                Ramco.VW.RT.Web.Controls.IGlobalVariable ctlInstance = null;
+                Ramco.VW.RT.Web.Controls.IGlobalVariable oGlobalVariable = null;
 
-                return (ctlInstance);
+                return (oGlobalVariable);
             }
             catch (Exception ex)
             {
@@ -1069,9 +1069,9 @@ namespace Inquiry.Presentation
             try
             {
 
-                Ramco.VW.RT.Web.Controls.IGlobalVariable ctlInstance = null;
+                Ramco.VW.RT.Web.Controls.IGlobalVariable oGlobalVariable = null;
 
-                return (ctlInstance);
+                return (oGlobalVariable);
             }
             catch (Exception ex)
             {
