@@ -1979,13 +1979,13 @@ namespace Inquiry.Presentation
                 // The session manager is found under the "SessionManager" key of the ASP.NET
                 // session. Outside a request HttpContext.Current is null, and the empty catch
                 // below absorbs the resulting exception.
-                ISessionManager ISManager1 = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 
-                IMessage IMsg1 = ISManager1.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The arguments are the error number, the exception text and the method
                 // description built by the caller, then an empty string and "5". The hooks pass
                 // codes in the form "ILBO00nn", one per screen event.
-                IMsg1.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

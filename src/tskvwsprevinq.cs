@@ -2051,7 +2051,7 @@ namespace Inquiry.Presentation
                 // under the key "SessionManager". Outside a request, or on a thread without that
                 // context, HttpContext.Current is null. The NullReferenceException that follows is
                 // swallowed by the empty catch below.
-                ISessionManager ISManager = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage IMsg;
                 IMsg = ISManager.GetMessageObject();
                 // The arguments go in as code, text, source method, an empty fourth value and "5".
